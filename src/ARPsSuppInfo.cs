@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using NetOpenX.Rest.Client.Client;
 using NetOpenX.Rest.Client.Model;
 
 namespace NetOpenX.Rest.Client.Model.NetOpenX
